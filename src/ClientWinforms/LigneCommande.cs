@@ -8,10 +8,8 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         public LigneCommande(params string[] args) : base(args)
         {
             ReleaseTest = false;
-            var args1 = Array.Empty<string>();
-            // The arguments passed to the constructor are set aside and an empty array is decoded,
-            // so ReleaseTest stays false.
-            ProcessArguments(args1);
+            // The arguments passed to the constructor are decoded one by one.
+            ProcessArguments(args);
         }
 
         public bool ReleaseTest { get; private set; }

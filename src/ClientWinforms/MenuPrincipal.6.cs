@@ -1,6 +1,6 @@
 namespace Lordaren.Progs.GestIpg.ClientWinforms;
 
-public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Forms.BaseForm
+public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm
 {
     private void Mnu_Fact_GestMat_ComEnCours_ControleLait_Click(object sender, System.EventArgs e)
     {
@@ -38,20 +38,20 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
             // The two oldest year ranges are loaded only when the CurrentUser flag is true. Other
             // users see only the ranges from 2013 onwards.
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
-                init.Fill(new CCalnovel.Objets.References.Annee(2007), new CCalnovel.Objets.References.Annee(2008), categorie67);
+                init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2008), categorie67);
             }
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
-                init.Fill(new CCalnovel.Objets.References.Annee(2009), new CCalnovel.Objets.References.Annee(2012), categorieAlsace);
+                init.Fill(new GallaTor.Objets.References.Annee(2009), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
             // Each later service takes over the category for consecutive years, so the ranges must
             // not overlap: 2013 to 2015 here, then from 2016 with no upper bound.
-            init.Fill(new CCalnovel.Objets.References.Annee(2013), new CCalnovel.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2013), new GallaTor.Objets.References.Annee(2015), categorieCara);
             // This overload takes a single starting year, so this service covers every year from
             // 2016 on.
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), categorieCaia);
 
             window.Init(init);
         });
@@ -90,16 +90,16 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
             // The year split matches the milk control entry: the early ranges are for the flagged
             // user only, and from 2016 onwards belongs to the last service with no upper bound.
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
-                init.Fill(new CCalnovel.Objets.References.Annee(2007), new CCalnovel.Objets.References.Annee(2008), categorie67);
+                init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2008), categorie67);
             }
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
-                init.Fill(new CCalnovel.Objets.References.Annee(2009), new CCalnovel.Objets.References.Annee(2012), categorieAlsace);
+                init.Fill(new GallaTor.Objets.References.Annee(2009), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
-            init.Fill(new CCalnovel.Objets.References.Annee(2013), new CCalnovel.Objets.References.Annee(2015), categorieCara);
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2013), new GallaTor.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), categorieCaia);
 
             window.Init(init);
         });
@@ -117,9 +117,9 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
         {
             var categorie67 = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.BasRhinGlobals.ServiceElevage67), "ESTEL");
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
-                init.Fill(new CCalnovel.Objets.References.Annee(2007), new CCalnovel.Objets.References.Annee(2009), categorie67);
+                init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2009), categorie67);
             }
             window.Init(init);
         });
@@ -150,17 +150,17 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var categorieCaia = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.InterDepAlsaceGlobals.ServiceElevageCaia), "BOVIA");
 
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
                 // The first range starts in 2010 rather than 2009 here and is loaded only for the
                 // flagged user.
-                init.Fill(new CCalnovel.Objets.References.Annee(2010), new CCalnovel.Objets.References.Annee(2012), categorieAlsace);
+                init.Fill(new GallaTor.Objets.References.Annee(2010), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
 
-            init.Fill(new CCalnovel.Objets.References.Annee(2013), new CCalnovel.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2013), new GallaTor.Objets.References.Annee(2015), categorieCara);
             // This service's range ends in 2018, unlike the open-ended range used for milk control
             // and ECBOV.
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), new CCalnovel.Objets.References.Annee(2018), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), new GallaTor.Objets.References.Annee(2018), categorieCaia);
 
             window.Init(init);
         });
@@ -187,8 +187,8 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
             // The ranges run from 2012 to 2015 and then 2016 to 2018, consecutive and without
             // overlap.
-            init.Fill(new CCalnovel.Objets.References.Annee(2012), new CCalnovel.Objets.References.Annee(2015), categorieCara);
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), new CCalnovel.Objets.References.Annee(2018), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2012), new GallaTor.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), new GallaTor.Objets.References.Annee(2018), categorieCaia);
 
             window.Init(init);
         });
@@ -217,14 +217,14 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var categorieCaia = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.InterDepAlsaceGlobals.ServiceElevageCaia), "CCOVI");
 
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsClaudeCalnovel == true)
+            if (CurrentUser.IsVelbeTro == true)
             {
                 // A range whose start and end are the same year covers 2012 alone.
-                init.Fill(new CCalnovel.Objets.References.Annee(2012), new CCalnovel.Objets.References.Annee(2012), categorieAlsace);
+                init.Fill(new GallaTor.Objets.References.Annee(2012), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
 
-            init.Fill(new CCalnovel.Objets.References.Annee(2013), new CCalnovel.Objets.References.Annee(2015), categorieCara);
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), new CCalnovel.Objets.References.Annee(2018), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2013), new GallaTor.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), new GallaTor.Objets.References.Annee(2018), categorieCaia);
 
             window.Init(init);
         });
@@ -248,8 +248,8 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
             var categorieCaia = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.InterDepAlsaceGlobals.ServiceElevageCaia), "APICU");
 
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            init.Fill(new CCalnovel.Objets.References.Annee(2013), new CCalnovel.Objets.References.Annee(2015), categorieCara);
-            init.Fill(new CCalnovel.Objets.References.Annee(2016), new CCalnovel.Objets.References.Annee(2018), categorieCaia);
+            init.Fill(new GallaTor.Objets.References.Annee(2013), new GallaTor.Objets.References.Annee(2015), categorieCara);
+            init.Fill(new GallaTor.Objets.References.Annee(2016), new GallaTor.Objets.References.Annee(2018), categorieCaia);
 
             window.Init(init);
         });
@@ -350,8 +350,8 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
         // Both counts use the same product label and the same period; only the department differs.
         // Changing the label or the bounds in one call without the other makes the total mix two
         // different scopes.
-        var bassRhin = Elevage.Objets.Arsoe.LigneCdeOvinCaprinCollection.GetCountProduitPeriode("Pince Fet", new System.DateOnly(2017, 1, 11), new System.DateOnly(2019, 12, 31), CCalnovel.Objets.References.Departement.BasRhin);
-        var hautRhin = Elevage.Objets.Arsoe.LigneCdeOvinCaprinCollection.GetCountProduitPeriode("Pince Fet", new System.DateOnly(2017, 1, 11), new System.DateOnly(2019, 12, 31), CCalnovel.Objets.References.Departement.HautRhin);
+        var bassRhin = Elevage.Objets.Arsoe.LigneCdeOvinCaprinCollection.GetCountProduitPeriode("Pince Fet", new System.DateOnly(2017, 1, 11), new System.DateOnly(2019, 12, 31), GallaTor.Objets.References.Departement.BasRhin);
+        var hautRhin = Elevage.Objets.Arsoe.LigneCdeOvinCaprinCollection.GetCountProduitPeriode("Pince Fet", new System.DateOnly(2017, 1, 11), new System.DateOnly(2019, 12, 31), GallaTor.Objets.References.Departement.HautRhin);
         // The total is the sum of the two departments and feeds the free-plier threshold below.
         // For example, 100 in one department and 30 in the other give 130.
         var totalCmde = bassRhin + hautRhin;
@@ -393,7 +393,7 @@ public sealed partial class MenuPrincipal : CCalnovel.Winforms.KryptonToolkit.Fo
 
         // Shows the counts, the number of free pliers left and the data refresh date in a single
         // information box. Nothing is written back.
-        CCalnovel.UI.Core.UserMessage.MessageInformation("Décompte des pinces commandées", message);
+        GallaTor.UI.Core.UserMessage.MessageInformation("Décompte des pinces commandées", message);
     }
 
     private void Mnu_Fact_Extractions_BovBoucElec_Click(object sender, System.EventArgs e)
