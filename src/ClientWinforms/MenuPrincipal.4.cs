@@ -1,7 +1,6 @@
 using System;
 using GallaTor.Objets.References;
 using GallaTor.Winforms.KryptonToolkit.Forms;
-using GallaTor.Windows;
 using Lordaren.Elevage;
 using Lordaren.Facturation.Objets;
 using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Commandes;

@@ -11,18 +11,12 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
 	using GallaTor.Config;
 	using GallaTor.Data;
-	using GallaTor.Data.SqlServer;
 	using GallaTor.Winforms.KryptonToolkit.Forms;
 	using GallaTor.UI.Core;
-	using GallaTor.UI.Messaging;
-	using GallaTor.Windows.Controls.Core;
 
-	using Lordaren.Elevage.Objets.Statistiques;
-	using Lordaren.Data.Config;
 	using Lordaren.Winforms.KryptonToolkit.Forms.Editions;
 	using Lordaren.Data;
 	using Lordaren.Elevage.Info.Kit;
-	using Lordaren.Elevage.Winforms.KryptonToolkit.Forms.CompteTiers;
 	using Lordaren.Elevage.Winforms.KryptonToolkit.Forms.Ipg;
 	using Lordaren.Elevage.Winforms.KryptonToolkit.Forms.Statistiques;
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Compta;
@@ -30,16 +24,12 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.CompteTiers;
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Editions;
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Parametres;
-	using Lordaren.InterServices.Objets.Parameters;
-	using Lordaren.Progs.GestIpg.Info.GestIpg;
 	using Lordaren.Progs.GestIpg.Wpf.ViewModels;
 	using Lordaren.Progs.GestIpg.Wpf.Views;
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.GestionCotisation;
 	using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Maintenance;
 	using Lordaren.Elevage.Winforms.KryptonToolkit.Forms.ControleLaitier;
 	using Lordaren.Elevage.Winforms.KryptonToolkit.Forms.ManifElevage;
-	using Lordaren.Data.Exceptions;
-	using Lordaren.Info.GestIpg;
 	using Lordaren.Winforms.KryptonToolkit.Forms;
 
 	public sealed partial class MenuPrincipal : BaseForm

@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using Lordaren.Legacy.Arsoe.Core.VB;
-using Lordaren.Legacy.Elevage.Core.VB;
-using Lordaren.Legacy.Facturation.Krypton.VB;
-using Lordaren.Legacy.Krypton.VB;
-using GallaTor.Logging;
 using GallaTor.Winforms.KryptonToolkit.Forms;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,6 +1,3 @@
-using GallaTor.ApplicationServices;
-using Lordaren.Progs.GestIpg.ClientWinforms.Facturation;
-using Lordaren.Progs.GestIpg.ClientWinforms.Ipg;
 using System.Windows.Forms;
 
 namespace Lordaren.Progs.GestIpg.ClientWinforms;

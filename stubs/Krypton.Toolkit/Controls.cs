@@ -161,3 +161,17 @@ namespace Krypton.Toolkit
         public KryptonCommand KryptonCommand { get; set; }
     }
 }
+
+namespace Krypton.Toolkit
+{
+    public enum PaletteRelativeAlign { Inherit, Near, Center, Far }
+
+    public enum KryptonFormTitleStyle { Inherit, Classic, Standard, Modern }
+
+    /// <summary>A plain form with the title settings that the designer code sets.</summary>
+    public class KryptonForm : Form
+    {
+        public PaletteRelativeAlign FormTitleAlign { get; set; }
+        public KryptonFormTitleStyle TitleStyle { get; set; }
+    }
+}

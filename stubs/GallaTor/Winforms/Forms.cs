@@ -32,7 +32,7 @@ namespace GallaTor.Winforms.KryptonToolkit.Forms
     /// Base of every window: reaches the program's services (those given, else the ones the start
     /// set in <see cref="DefaultServices"/>), and carries a status bar with a text and a progress bar.
     /// </summary>
-    public class SimpleBaseForm : Form
+    public class SimpleBaseForm : Krypton.Toolkit.KryptonForm
     {
         private readonly StatusStrip _statusStrip = new StatusStrip { Name = "StatusStripBase", Visible = false };
         private readonly ToolStripStatusLabel _statusInfo = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
