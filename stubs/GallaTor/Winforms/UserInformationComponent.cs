@@ -21,10 +21,14 @@ namespace GallaTor.Domain.Authorization
 
 namespace GallaTor.Winforms.Core
 {
-    public class UserInformationComponent : Component
+    public class UserInformationComponent : Component, ISupportInitialize
     {
         private IUserInfo _user;
         private bool _isRealUser;
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public void SetUser(IUserInfo user, bool isRealUser)
         {

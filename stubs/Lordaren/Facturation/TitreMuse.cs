@@ -50,9 +50,14 @@ namespace Lordaren.Facturation.Objets
             }
         }
 
-        /// <summary>Writes the title back to its record; false when the record is gone or can't be written.</summary>
+        /// <summary>
+        /// Writes the title back to its record; false when the title breaks its rules (a number, a
+        /// remaining amount between zero and the amount) or when its record is gone or can't be written.
+        /// </summary>
         public bool SaveToDatabase()
         {
+            if (string.IsNullOrEmpty(NumeroTitre) || MontantRestant < 0 || MontantRestant > Montant)
+                return false;
             try
             {
                 var titres = StandInStore.Load<TitreMuse>(Kind);
