@@ -30,7 +30,7 @@ namespace Krypton.Toolkit
 
         public string ExtraText { get; set; }
 
-        public Color DropDownArrowColor { get; set; }
+        public Color? DropDownArrowColor { get; set; }
 
         public Image Image
         {

@@ -133,7 +133,7 @@ namespace GallaTor.Winforms.KryptonToolkit.Forms
     }
 
     /// <summary>Base of the program's full windows.</summary>
-    public class BaseForm : SimpleBaseForm
+    public partial class BaseForm : SimpleBaseForm
     {
         public BaseForm() : base() { }
 
