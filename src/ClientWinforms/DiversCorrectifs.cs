@@ -4,7 +4,6 @@ using System.Linq;
 using GallaTor.Common;
 using GallaTor.Data;
 using GallaTor.Extensions;
-using GallaTor.Objets.Core;
 using GallaTor.Objets.Editions;
 using GallaTor.UI.Core;
 using GallaTor.UI.Specialized;

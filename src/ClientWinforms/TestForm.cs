@@ -15,7 +15,6 @@ using GallaTor.Winforms.KryptonToolkit.Controls;
 using GallaTor.Winforms.KryptonToolkit.Forms;
 
 using Lordaren.ComptaMuse.Data;
-using Lordaren.Core.Data;
 using Lordaren.Core.Entities;
 using Lordaren.Core.UI;
 using Lordaren.Data;
@@ -530,6 +529,12 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         }
 
         private void BtnSyncDataOctagri_Click(object sender, EventArgs e)
+        {
+        }
+
+        // The designer wires this button, but the first commit had no handler for it: like the
+        // OCTAGRI ones above, it does nothing.
+        private void Btn_SynchroTiersTitres_Click(object sender, EventArgs e)
         {
         }
 
