@@ -8,6 +8,8 @@ using GallaTor.Hosting;
 using GallaTor.Winforms.KryptonToolkit.Forms;
 using Lordaren.Apps.Core;
 using Lordaren.Authentication.Services;
+using Lordaren.ComptaMuse.Data;
+using Lordaren.Core.Entities;
 using Lordaren.Data;
 using Lordaren.Progs.GestIpg.ClientWinforms;
 using Lordaren.Progs.GestIpg.Common;
@@ -54,12 +56,17 @@ namespace Lordaren.Progs.GestIpg
             foreach (var connectionString in configuration.GetSection("ConnectionStrings").GetChildren())
             {
                 DataWorkerSettings.ConnectionStrings[connectionString.Key] = connectionString.Value;
+                if (connectionString.Key.StartsWith("Muse_", StringComparison.Ordinal) && Enum.TryParse(connectionString.Key.Substring(5), out TypeComptaMuse typeCompta))
+                {
+                    ComptaMuseSettings.ConnectionStrings[typeCompta] = connectionString.Value;
+                }
             }
 
             services.AddSingleton(CreateRuntimeSettings(configuration));
             services.AddTransient<MenuPrincipal>();
             services.AddTransient<TestForm>();
             services.AddTransient<DiversCorrectifs>();
+            services.AddSingleton<ITiersLoader, TiersLoader>();
             foreach (var window in typeof(StandInWindow).Assembly.GetTypes().Where(type => typeof(SimpleBaseForm).IsAssignableFrom(type) && !type.IsAbstract))
             {
                 services.AddTransient(window);
