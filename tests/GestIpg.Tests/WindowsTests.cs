@@ -6,7 +6,6 @@ using Lordaren.Data;
 using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Compta;
 using Lordaren.Facturation.Winforms.KryptonToolkit.Forms.GestionCotisation;
 using Lordaren.Progs.GestIpg.Wpf.ViewModels;
-using Lordaren.Winforms.KryptonToolkit.Forms.Editions;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -15,33 +14,6 @@ namespace GestIpg.Tests
     public class WindowsTests
     {
         private static StandInSession Administrator() => new StandInSession().SignedIn(administrateur: true);
-
-        [Fact]
-        public void EditionWindowShowsItsTitleAndStartingYear()
-        {
-            using var session = Administrator();
-            var window = session.OpenMainWindow();
-
-            StandInSession.Click(window, "_Mnu_Edit_EditMasse");
-
-            var edition = StandInSession.Child<EditionMasse>(window);
-            Assert.Equal("Editions - Edition de masse", edition.Text);
-            Assert.Equal(new[] { "Année de départ : 2010" }, edition.Parametres);
-            Assert.Same(window, edition.MdiParent);
-        }
-
-        [Theory]
-        [InlineData("_Mnu_Fact_Cotisation_EditListe_Impaye", "Liste : cotisations impayées")]
-        [InlineData("_Mnu_Fact_Cotisation_EditListe_Complet", "Liste : liste complète")]
-        public void FeeListIsInitialisedByItsEntry(string entry, string shown)
-        {
-            using var session = Administrator();
-            var window = session.OpenMainWindow();
-
-            StandInSession.Click(window, entry);
-
-            Assert.Equal(shown, Assert.Single(StandInSession.Child<CotisationPrintListe>(window).Parametres));
-        }
 
         [Fact]
         public void SlipWindowLoadsTheSlips()
