@@ -117,8 +117,6 @@ namespace Lordaren.Elevage.Objets.Arsoe
 
         public string Nom { get; set; }
 
-        public DateTime? DateNaissance { get; set; }
-
         [JsonIgnore]
         public string NumeroNational => (Pays ?? string.Empty).Trim().ToUpperInvariant() + (Numero ?? string.Empty).Trim().PadLeft(10, '0');
 
@@ -144,8 +142,6 @@ namespace Lordaren.Elevage.Objets.Arsoe.Statistiques
     /// <summary>A bull of a herd that may sire calves.</summary>
     public partial class TaureauPotentiel
     {
-        public string NumeroBovin { get; set; }
-
         public DateTime DateNaissance { get; set; }
 
         public bool HasReferenceGenetique { get; set; }

@@ -7,7 +7,7 @@ using Lordaren.Data.StandIn;
 
 namespace Lordaren.Facturation.Objets
 {
-    public enum TypePeriodeFacturation { Generale, Cotisation }
+    public enum TypePeriodeFacturation { Generale }
 
     public partial class PeriodeFacturation
     {

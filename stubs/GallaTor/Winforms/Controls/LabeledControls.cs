@@ -11,7 +11,7 @@ using GallaTor.UI.Specialized;
 namespace GallaTor.Winforms.KryptonToolkit.Controls
 {
     /// <summary>The background style a control takes from its container.</summary>
-    public enum BackStyleType { Form, Panel }
+    public enum BackStyleType { Form }
 
     /// <summary>A label (its title) followed by the input control that it describes.</summary>
     public abstract partial class LabeledControl : UserControl, ISupportInitialize

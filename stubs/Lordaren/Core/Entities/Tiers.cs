@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 namespace Lordaren.Core.Entities
 {
     /// <summary>Kinds of tiers, in the order that identifiers sort by.</summary>
-    public enum TypeTiersEnum { Inconnu, PersonnePhysique, PersonneMorale, Cheptel, CheptelVosgien, Entreprise }
+    public enum TypeTiersEnum { PersonnePhysique, PersonneMorale, Cheptel, CheptelVosgien, Entreprise }
 
     /// <summary>
     /// The number and kind of a tiers. Identifiers sort by kind, then by number (ordinal), and are

@@ -13,13 +13,11 @@ using Lordaren.Facturation.Objets;
 
 namespace Lordaren.Facturation.Objets
 {
-    /// <summary>A MUSE accounting: its establishment code and its organisation.</summary>
+    /// <summary>A MUSE accounting and its establishment code.</summary>
     public partial class Comptabilite
     {
         public TypeComptaMuse Type { get; set; }
         public string CodeEtablissement { get; set; }
-        public string CodeOrganisme { get; set; }
-        public string Libelle { get; set; }
 
         /// <summary>The accounting of that type, or null.</summary>
         public static Comptabilite GetComptabilite(TypeComptaMuse type)

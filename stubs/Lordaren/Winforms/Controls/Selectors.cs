@@ -16,7 +16,7 @@ using Lordaren.InterServices.Objets;
 namespace Lordaren.InterServices.Objets
 {
     /// <summary>Which kinds of tiers a tiers selector offers.</summary>
-    public enum TiersFilterMode { All, Cheptels, Entreprises }
+    public enum TiersFilterMode { All }
 }
 
 namespace Lordaren.Winforms.KryptonToolkit.Controls
@@ -77,17 +77,16 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
         }
     }
 
-    public enum CtlOrganismeDisplayMode { LibelleOrganismeNomCourt, LibelleOrganismeNomLong }
+    public enum CtlOrganismeDisplayMode { LibelleOrganismeNomLong }
 
-    /// <summary>Every organisation, or those of the signed-in user (every one when the user has none).</summary>
-    public enum CtlOrganismeLoadMode { Tous, Utilisateur }
+    /// <summary>The organisation of the signed-in user, every one when the user has none.</summary>
+    public enum CtlOrganismeLoadMode { Utilisateur }
 
-    /// <summary>A list of organisations; the first one is selected once loaded.</summary>
+    /// <summary>A list of organisations by their long name; the first one is selected once loaded.</summary>
     public partial class OrganismeSelector : LabeledControl
     {
         private readonly ComboBox _comboBox;
         private CtlOrganismeLoadMode _loadMode;
-        private CtlOrganismeDisplayMode _displayMode;
 
         public OrganismeSelector() : this(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FormattingEnabled = true }) { }
 
@@ -98,18 +97,14 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
             _comboBox.Format += (sender, e) =>
             {
                 if (e.ListItem is Organisme org)
-                    e.Value = _displayMode == CtlOrganismeDisplayMode.LibelleOrganismeNomLong ? org.Nom : org.Code;
+                    e.Value = org.Nom;
             };
             _comboBox.SelectedIndexChanged += (sender, e) => OrganismeChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public event EventHandler OrganismeChanged;
 
-        public CtlOrganismeDisplayMode DisplayMode
-        {
-            get => _displayMode;
-            set { _displayMode = value; _comboBox.Refresh(); }
-        }
+        public CtlOrganismeDisplayMode DisplayMode { get; set; }
 
         public CtlOrganismeLoadMode LoadMode
         {
@@ -126,12 +121,9 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
         private void Reload()
         {
             var organismes = OrganismeCollection.Load().AsEnumerable();
-            if (_loadMode == CtlOrganismeLoadMode.Utilisateur)
-            {
-                var code = SignInService.SignIn(Environment.UserName, out _).CdOrganisme;
-                if (!string.IsNullOrEmpty(code))
-                    organismes = organismes.Where(org => string.Equals(org.Code, code, StringComparison.OrdinalIgnoreCase));
-            }
+            var code = SignInService.SignIn(Environment.UserName, out _).CdOrganisme;
+            if (!string.IsNullOrEmpty(code))
+                organismes = organismes.Where(org => string.Equals(org.Code, code, StringComparison.OrdinalIgnoreCase));
             _comboBox.Items.Clear();
             _comboBox.Items.AddRange(organismes.Cast<object>().ToArray());
             _comboBox.SelectedIndex = _comboBox.Items.Count > 0 ? 0 : -1;
@@ -157,14 +149,14 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
     {
         private readonly ComboBox _typeTiers = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Left, Width = 60, DropDownWidth = 120 };
         private readonly TextBox _numero = new TextBox { Dock = DockStyle.Fill, CharacterCasing = CharacterCasing.Upper };
-        private TiersFilterMode _allowedTiers;
         private string _numeroCharge = string.Empty;
 
         public TiersSelector()
         {
             Controls.Add(_numero);
             Controls.Add(_typeTiers);
-            AllowedTiers = TiersFilterMode.All;
+            _typeTiers.Items.AddRange(Enum.GetValues(typeof(TypeTiersEnum)).Cast<object>().ToArray());
+            _typeTiers.SelectedItem = TypeTiersEnum.Cheptel;
             _numero.KeyDown += (sender, e) =>
             {
                 if (e.KeyCode == Keys.Enter)
@@ -179,28 +171,12 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
 
         public BackStyleType BackStyleType { get; set; }
 
-        /// <summary>The kinds offered: herds (Cheptel, CheptelVosgien), companies (Entreprise) or all kinds.</summary>
-        public TiersFilterMode AllowedTiers
-        {
-            get => _allowedTiers;
-            set
-            {
-                _allowedTiers = value;
-                var types = Enum.GetValues(typeof(TypeTiersEnum)).Cast<TypeTiersEnum>().Where(type => type != TypeTiersEnum.Inconnu && value switch
-                {
-                    TiersFilterMode.Cheptels => type is TypeTiersEnum.Cheptel or TypeTiersEnum.CheptelVosgien,
-                    TiersFilterMode.Entreprises => type == TypeTiersEnum.Entreprise,
-                    _ => true,
-                });
-                _typeTiers.Items.Clear();
-                _typeTiers.Items.AddRange(types.Cast<object>().ToArray());
-                _typeTiers.SelectedItem = _typeTiers.Items.Contains(TypeTiersEnum.Cheptel) ? TypeTiersEnum.Cheptel : _typeTiers.Items[0];
-            }
-        }
+        /// <summary>The kinds offered: every kind of tiers.</summary>
+        public TiersFilterMode AllowedTiers { get; set; }
 
         public TypeTiersEnum TypeTiers
         {
-            get => _typeTiers.SelectedItem is TypeTiersEnum type ? type : TypeTiersEnum.Inconnu;
+            get => (TypeTiersEnum)_typeTiers.SelectedItem;
             set => _typeTiers.SelectedItem = value;
         }
 
@@ -238,17 +214,16 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
         }
     }
 
-    public enum CtlDetenteurDisplayMode { NumeroEtNom, PersonnePhysHeadAndType }
+    public enum CtlDetenteurDisplayMode { PersonnePhysHeadAndType }
 
     /// <summary>
-    /// The holders of a herd (<see cref="BaseTiers"/>); the holder the herd was loaded with is
-    /// selected at first.
+    /// The holders of a herd (<see cref="BaseTiers"/>), by name and kind; the holder the herd was
+    /// loaded with is selected at first.
     /// </summary>
     public partial class TiersDetenteurSelector : LabeledControl
     {
         private readonly ComboBox _comboBox;
         private Tiers _baseTiers;
-        private CtlDetenteurDisplayMode _displayMode;
 
         public TiersDetenteurSelector() : this(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FormattingEnabled = true }) { }
 
@@ -258,15 +233,11 @@ namespace Lordaren.Winforms.KryptonToolkit.Controls
             _comboBox.Format += (sender, e) =>
             {
                 if (e.ListItem is Tiers tiers)
-                    e.Value = _displayMode == CtlDetenteurDisplayMode.PersonnePhysHeadAndType ? $"{tiers.Nom} ({tiers.TypeTiers})" : tiers.ToString();
+                    e.Value = $"{tiers.Nom} ({tiers.TypeTiers})";
             };
         }
 
-        public CtlDetenteurDisplayMode DisplayMode
-        {
-            get => _displayMode;
-            set { _displayMode = value; _comboBox.Refresh(); }
-        }
+        public CtlDetenteurDisplayMode DisplayMode { get; set; }
 
         /// <summary>The herd whose holders are listed; another kind of tiers throws <see cref="ArgumentException"/>.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
