@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Lordaren.Progs.GestIpg.Common;
 using Xunit;
 
@@ -11,18 +12,27 @@ namespace GestIpg.Tests
         [Fact]
         public void SettingsAreFalseUntilWrittenThenReadBackFromTheUserIni()
         {
+            var iniFile = typeof(LocalUserSettings).GetField("_iniFile", BindingFlags.NonPublic | BindingFlags.Static);
+            var previous = iniFile.GetValue(null);
             var ini = Path.Combine(Path.GetTempPath(), "gestipg-tests-" + Guid.NewGuid().ToString("N"), "GestIpg.ini");
-            LocalUserSettings.Initialize(ini);
-            Assert.False(LocalUserSettings.PreProduction);
-            Assert.False(LocalUserSettings.DisableAutoUpdate);
+            try
+            {
+                LocalUserSettings.Initialize(ini);
+                Assert.False(LocalUserSettings.PreProduction);
+                Assert.False(LocalUserSettings.DisableAutoUpdate);
 
-            LocalUserSettings.PreProduction = true;
-            LocalUserSettings.DisableAutoUpdate = true;
-            LocalUserSettings.Initialize(ini);
+                LocalUserSettings.PreProduction = true;
+                LocalUserSettings.DisableAutoUpdate = true;
+                LocalUserSettings.Initialize(ini);
 
-            Assert.True(LocalUserSettings.PreProduction);
-            Assert.True(LocalUserSettings.DisableAutoUpdate);
-            Directory.Delete(Path.GetDirectoryName(ini), true);
+                Assert.True(LocalUserSettings.PreProduction);
+                Assert.True(LocalUserSettings.DisableAutoUpdate);
+            }
+            finally
+            {
+                iniFile.SetValue(null, previous);
+                Directory.Delete(Path.GetDirectoryName(ini), true);
+            }
         }
 
         [Fact]

@@ -150,24 +150,14 @@ namespace GestIpg.Tests
             using var sandbox = new Sandbox();
             using var muse = new MuseSchema();
             using var form = new TestForm();
-            if (existingConnection)
-            {
-                ComptaMuseSettings.ConnectionStrings[TypeComptaMuse.CAIAE] = MuseSchema.ConnectionString + ";Search Path=" + muse.Schema;
-            }
-            else
+            using var settings = new MuseSettings(existingConnection ? MuseSchema.ConnectionString + ";Search Path=" + muse.Schema : null);
+            if (!existingConnection)
             {
                 Sandbox.Field<KryptonRadioButton>(form, "RadManuel").Checked = true;
                 SetManualConnection(form, "127.0.0.1", "", "gestipg", "gestipg", "muse", muse.Schema);
             }
 
-            try
-            {
-                Sandbox.Click(form, "BtnExecuteCommand_Click");
-            }
-            finally
-            {
-                ComptaMuseSettings.ConnectionStrings.Remove(TypeComptaMuse.CAIAE);
-            }
+            Sandbox.Click(form, "BtnExecuteCommand_Click");
 
             var rows = Assert.IsType<DataTable>(form.dgwSqlMuse.DataSource).Rows;
             Assert.Equal(125.40m, Assert.Single(rows.Cast<DataRow>())["montant"]);
@@ -182,6 +172,7 @@ namespace GestIpg.Tests
         {
             using var sandbox = new Sandbox();
             using var form = new TestForm();
+            using var settings = new MuseSettings(null);
             if (cas != "aucune connexion préconfigurée")
             {
                 Sandbox.Field<KryptonRadioButton>(form, "RadManuel").Checked = true;
@@ -445,6 +436,28 @@ namespace GestIpg.Tests
 
             Assert.Equal(UserMessageKind.Critical, sandbox.Message.Kind);
             Assert.Equal(expected, sandbox.Message.Text);
+        }
+
+        /// <summary>The program's MUSE connection for the test (none when null), the previous one restored at the end.</summary>
+        private sealed class MuseSettings : IDisposable
+        {
+            private readonly string _previous;
+
+            public MuseSettings(string connectionString)
+            {
+                ComptaMuseSettings.ConnectionStrings.TryGetValue(TypeComptaMuse.CAIAE, out _previous);
+                Set(connectionString);
+            }
+
+            public void Dispose() => Set(_previous);
+
+            private static void Set(string connectionString)
+            {
+                if (connectionString is null)
+                    ComptaMuseSettings.ConnectionStrings.Remove(TypeComptaMuse.CAIAE);
+                else
+                    ComptaMuseSettings.ConnectionStrings[TypeComptaMuse.CAIAE] = connectionString;
+            }
         }
 
         private static void SetManualConnection(TestForm form, params string[] values)
