@@ -7,7 +7,7 @@ dotnet build tests/GestIpg.Tests/GestIpg.Tests.csproj -c Release -nologo -v q ||
 out=tests/GestIpg.Tests/bin/Release/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 log=$(mktemp)
-MONO_IOMAP=all xvfb-run -a mono "$runner" "$out/GestIpg.Tests.dll" 2>&1 | tee "$log"
+MONO_IOMAP=all xvfb-run -a mono "$runner" "$out/GestIpg.Tests.dll" -noshadow 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 total=$(grep -oE "Total: [0-9]+" "$log" | tail -1 | grep -oE "[0-9]+")
 failed=$(grep -oE "Failed: [0-9]+" "$log" | tail -1 | grep -oE "[0-9]+")
