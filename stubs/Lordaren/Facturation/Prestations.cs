@@ -8,40 +8,37 @@ using Lordaren.InterServices.Objets;
 
 namespace Lordaren.Facturation.Objets
 {
-    /// <summary>A service that an organisation invoices, known by its code within the organisation.</summary>
-    public partial class Prestation
+    /// <summary>A record known by its code within an organisation.</summary>
+    public abstract class CodeParOrganisme
     {
         public string CodeOrganisme { get; set; }
         public string Code { get; set; }
         public string Libelle { get; set; }
 
-        public static bool PrestationExists(Organisme organisme, string code) => GetPrestation(organisme, code) is not null;
-
-        /// <summary>The service of that organisation and code (case ignored), or null.</summary>
-        public static Prestation GetPrestation(Organisme organisme, string code)
-            => organisme is null ? null : StandInStore.Load<Prestation>("prestations").FirstOrDefault(prestation =>
-                string.Equals(prestation.CodeOrganisme, organisme.Code, StringComparison.OrdinalIgnoreCase)
-                && string.Equals(prestation.Code, code, StringComparison.OrdinalIgnoreCase));
+        /// <summary>The record of that kind, organisation and code (case ignored), or null.</summary>
+        protected static T Find<T>(string kind, Organisme organisme, string code) where T : CodeParOrganisme
+            => organisme is null ? null : StandInStore.Load<T>(kind).FirstOrDefault(record =>
+                string.Equals(record.CodeOrganisme, organisme.Code, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(record.Code, code, StringComparison.OrdinalIgnoreCase));
 
         public override string ToString() => $"{CodeOrganisme} - {Code} ({Libelle})";
     }
 
-    /// <summary>A category grouping services of an organisation, known by its code within the organisation.</summary>
-    public partial class CategoriePrestation
+    /// <summary>A service that an organisation invoices, known by its code within the organisation.</summary>
+    public partial class Prestation : CodeParOrganisme
     {
-        public string CodeOrganisme { get; set; }
-        public string Code { get; set; }
-        public string Libelle { get; set; }
+        public static bool PrestationExists(Organisme organisme, string code) => GetPrestation(organisme, code) is not null;
 
+        public static Prestation GetPrestation(Organisme organisme, string code) => Find<Prestation>("prestations", organisme, code);
+    }
+
+    /// <summary>A category grouping services of an organisation, known by its code within the organisation.</summary>
+    public partial class CategoriePrestation : CodeParOrganisme
+    {
         public static bool CategoriePrestationExists(Organisme organisme, string code) => GetCategoriePrestation(organisme, code) is not null;
 
-        /// <summary>The category of that organisation and code (case ignored), or null.</summary>
         public static CategoriePrestation GetCategoriePrestation(Organisme organisme, string code)
-            => organisme is null ? null : StandInStore.Load<CategoriePrestation>("categories-prestations").FirstOrDefault(categorie =>
-                string.Equals(categorie.CodeOrganisme, organisme.Code, StringComparison.OrdinalIgnoreCase)
-                && string.Equals(categorie.Code, code, StringComparison.OrdinalIgnoreCase));
-
-        public override string ToString() => $"{CodeOrganisme} - {Code} ({Libelle})";
+            => Find<CategoriePrestation>("categories-prestations", organisme, code);
     }
 }
 
