@@ -532,8 +532,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
         }
 
-        // The designer wires this button, but the first commit had no handler for it: like the
-        // OCTAGRI ones above, it does nothing.
+        // Wired by the designer; like the OCTAGRI buttons above, it does nothing.
         private void Btn_SynchroTiersTitres_Click(object sender, EventArgs e)
         {
         }

@@ -333,6 +333,7 @@ namespace GestIpg.Tests
 
             Assert.Equal("2", form.txtNbEnrActiviteCL.Text);
             Assert.Equal(new[] { 62, 60 }, form.dBindActiviteCL.List.Cast<Lordaren.Elevage.Objets.ControlePerfLait.ActiviteCL>().Select(act => act.NbVaches));
+            Assert.Equal(new object[] { 62, 60 }, form.dGridActiviteCL.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["NbVaches"].Value));
         }
 
         [Fact]
@@ -349,6 +350,7 @@ namespace GestIpg.Tests
             Assert.Equal("1", form.txtNbEnrActiviteCL.Text);
             var bilan = Assert.IsType<Lordaren.Elevage.Objets.ControlePerfLait.BilanAnnuelActiviteCL>(Assert.Single(form.dBindActiviteCL.List.Cast<object>()));
             Assert.Equal((3, 2, 157), (bilan.NbActivites, bilan.NbCheptels, bilan.NbVachesControlees));
+            Assert.Equal(157, Assert.Single(form.dGridActiviteCL.Rows.Cast<DataGridViewRow>()).Cells["NbVachesControlees"].Value);
         }
 
         [Theory]
@@ -367,6 +369,8 @@ namespace GestIpg.Tests
             Assert.Equal(count, bilans.Count);
             Assert.True(bilans[0].IsModified);
             Assert.Equal(id == 5001 ? 0.61m : 0.40m, bilans[0].MontantCvo);
+            Assert.Equal(count, form.dGrid_CVO.Rows.Count);
+            Assert.Equal(bilans[0].MontantCvo, form.dGrid_CVO.Rows[0].Cells["MontantCvo"].Value);
         }
 
         [Theory]
