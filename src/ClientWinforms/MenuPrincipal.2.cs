@@ -174,6 +174,7 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
             // Any exception, whether from resolving the service, from the setup action or from
             // Show, is reported to the user here and is not rethrown.
             GallaTor.UI.Core.UserMessage.MessageException(exception);
+            Cursor = Cursors.Default;
         }
     }
     private void Mnu_Fichier_Autorisations_Utilisateurs_Click(object sender, EventArgs e)
@@ -370,7 +371,7 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         }
         // For a date from 1 September to 31 December 2024 inclusive, this key replaces whatever
         // the switch above chose.
-        if ((dtEdition >= new DateTime(2024, 09, 01)) & (dtEdition <= new DateTime(2024, 12, 31)))
+        if ((dtEdition >= new DateTime(2024, 09, 01)) & (dtEdition.Date <= new DateTime(2024, 12, 31)))
         {
             URL = "CAIAE*IPGBO_2024_MANUEL_T4";
         }

@@ -50,9 +50,9 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                 annee.Notation4Chiffres);
 
             // From 1 September to 31 December 2024 a dedicated fourth-quarter template replaces
-            // the yearly one. The end test compares against midnight, so any time after 00:00 on
-            // 31 December fails it and falls back to the yearly name.
-            if ((dateSysteme >= (new DateTime(2024, 9, 1))) && (dateSysteme <= (new DateTime(2024, 12, 31))))
+            // the yearly one. The end test compares the day alone, so the whole of 31 December
+            // still gets the fourth-quarter name.
+            if ((dateSysteme >= (new DateTime(2024, 9, 1))) && (dateSysteme.Date <= (new DateTime(2024, 12, 31))))
             {
                 // This replaces the name built above, so the existence check below looks up this
                 // template rather than the yearly one.

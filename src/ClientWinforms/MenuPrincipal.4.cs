@@ -37,13 +37,13 @@ public sealed partial class MenuPrincipal : BaseForm
             Prestation prestation_1_CAIA = Prestation.GetPrestation(org_CAIA, "PLAN_PORCS");
 
             // Each organisation covers its own consecutive block of years, filled in ascending
-            // order. The block for CA67 is 2009–2010, CRA 2012, CARA 2013–2015 and CAIA 2016–2017.
+            // order. The block for CA67 is 2009–2011, CRA 2012, CARA 2013–2015 and CAIA 2016–2017.
             // A new organisation must continue the sequence rather than overlap an existing block.
             MajCommandeInitDictionary dictionaryMajCommande = new();
             // Only a user for whom IsVelbeTro is true sees the CA67 and CRA years. For everyone
             // else the window starts at 2013.
             if (CurrentUser.IsVelbeTro)
-                dictionaryMajCommande.Fill(new Annee(2009), new Annee(2010), prestation_1_CA67);
+                dictionaryMajCommande.Fill(new Annee(2009), new Annee(2011), prestation_1_CA67);
             if (CurrentUser.IsVelbeTro)
                 dictionaryMajCommande.Fill(new Annee(2012), new Annee(2012), prestation_1_CRA);
             dictionaryMajCommande.Fill(new Annee(2013), new Annee(2015), prestation_1_CARA);

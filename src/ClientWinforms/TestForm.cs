@@ -200,7 +200,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
         private void BtnExecuteCommand_Click(object sender, EventArgs e)
         {
-            ComptaMuseDataWorker dbw = this.GiveDBWorker();
+            using ComptaMuseDataWorker dbw = this.GiveDBWorker();
 
             if (dbw == null)
             {
@@ -214,7 +214,6 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             // not known in advance.
             this.dgwSqlMuse.AutoGenerateColumns = true;
             this.dgwSqlMuse.DataSource = dt;
-            dbw.Dispose();
         }
 
         /// <summary>
@@ -599,10 +598,10 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             this.btn_RecalculCVO.Enabled = false;
             this.btn_CvoViewCotisation.Enabled = false;
 
-            // Totals are recalculated first, and the levy summary is then marked modified so it is
-            // treated as changed.
+            // Totals are recalculated first, and the levy summary, when there is one, is then marked
+            // modified so it is treated as changed.
             c.RecalculTotaux();
-            c.BilanCvo.ForceModified();
+            c.BilanCvo?.ForceModified();
 
             // The grid lists up to two summaries: the cotisation's own and its invoice's. The
             // count shown is 0, 1 or 2 accordingly.

@@ -22,10 +22,10 @@ public class Startup
     }
 
     /// <summary>
-    /// Resolves the main window from the host; the resolved window replaces only the local
-    /// parameter, so the caller's reference is not changed.
+    /// Resolves the main window from the host and hands it back to the caller through
+    /// <paramref name="mainWindow"/>.
     /// </summary>
-    public void OnStartup(StartupEventArgs e, Window mainWindow)
+    public void OnStartup(StartupEventArgs e, ref Window mainWindow)
     {
         mainWindow = _Host.Services.GetRequiredService<MainWindow>();
     }

@@ -66,6 +66,21 @@ namespace GestIpg.Tests
         }
 
         [Fact]
+        public void PigPlanningsEntryLeavesNoYearOut()
+        {
+            var codes = new[] { "EDE67", "CRAEL", "CARAE", "CAIAE" }.Select(organisme => (organisme, "PLAN_PORCS")).ToArray();
+            using var session = Session(velbeTro: true).Records("prestations", Prestations(codes));
+            var window = session.OpenMainWindow();
+
+            // The entry is disabled in the menu: its handler is run as the item would run it.
+            Sandbox.Click(window, "Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings_Click");
+
+            var lignes = StandInSession.Child<MajCommande>(window).Parametres;
+            Assert.Equal(Enumerable.Range(2009, 9).Select(annee => $"    {annee} : "), lignes.Skip(1).Select(ligne => ligne.Substring(0, 11)));
+            Assert.Equal("    2011 : EDE67 - PLAN_PORCS (P)", lignes[3]);
+        }
+
+        [Fact]
         public void ServicesEntryWithAMissingCodeOpensNothing()
         {
             using var session = Session().Records("prestations", Prestations(IntervElevCodes.Where(code => code.Item1 != "CARAE").ToArray()));

@@ -373,6 +373,19 @@ namespace GestIpg.Tests
             Assert.Equal(bilans[0].MontantCvo, form.dGrid_CVO.Rows[0].Cells["MontantCvo"].Value);
         }
 
+        [Fact]
+        public void RecalculCvoWithoutALevySummaryListsOnlyTheInvoicedOne()
+        {
+            using var sandbox = new Sandbox();
+            using var form = new TestForm();
+            form.lblNumIdCotisation.Value = 5003;
+
+            Sandbox.Click(form, "Btn_RecalculCVO_Click");
+
+            Assert.Equal("1", form.lblTxtNbEnrCvo.Text);
+            Assert.Equal("Facture F-413", Assert.Single(form.dBindCVO.List.Cast<BaseBilanCvo>()).Origine);
+        }
+
         [Theory]
         [InlineData("Btn_RecalculCVO_Click")]
         [InlineData("Btn_CvoViewCotisation_Click")]

@@ -57,19 +57,21 @@ namespace Lordaren.Facturation.Objets
 
         /// <summary>
         /// Total of the lines, and the levy summary again: base of the lines subject to CVO, amount
-        /// rounded to the cent.
+        /// rounded to the cent; none when no line is subject to CVO.
         /// </summary>
         public void RecalculTotaux()
         {
             MontantTotal = Lignes.Sum(ligne => ligne.Montant);
             var baseCvo = Lignes.Where(ligne => ligne.SoumisCvo).Sum(ligne => ligne.Montant);
-            BilanCvo = new BaseBilanCvo
-            {
-                Origine = $"Cotisation n°{Id}",
-                BaseCvo = baseCvo,
-                TauxCvo = TauxCvo,
-                MontantCvo = Math.Round(baseCvo * TauxCvo / 100m, 2, MidpointRounding.AwayFromZero),
-            };
+            BilanCvo = Lignes.Any(ligne => ligne.SoumisCvo)
+                ? new BaseBilanCvo
+                {
+                    Origine = $"Cotisation n°{Id}",
+                    BaseCvo = baseCvo,
+                    TauxCvo = TauxCvo,
+                    MontantCvo = Math.Round(baseCvo * TauxCvo / 100m, 2, MidpointRounding.AwayFromZero),
+                }
+                : null;
         }
 
         public override string ToString() => $"Cotisation n°{Id} ({Annee}) du tiers {NumeroTiers} - {CodeOrganisme}";
