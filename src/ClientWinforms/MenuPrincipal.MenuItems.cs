@@ -1782,12 +1782,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech).Click -= Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech.Click -= Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech = value;
             if (_Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech).Click += Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech.Click += Mnu_Fact_GestMat_SaisieBC_Porcins_AppuiTech_Click;
             }
         }
     }
@@ -1804,12 +1804,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings).Click -= Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings.Click -= Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings = value;
             if (_Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings).Click += Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings.Click += Mnu_Fact_GestMat_SaisieBC_Porcins_Plannings_Click;
             }
         }
     }
@@ -1826,12 +1826,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_ComEnCours_Porcins_IPG != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_Porcins_IPG).Click -= Mnu_Fact_GestMat_ComEnCours_Porcins_IPG_Click;
+                _Mnu_Fact_GestMat_ComEnCours_Porcins_IPG.Click -= Mnu_Fact_GestMat_ComEnCours_Porcins_IPG_Click;
             }
             _Mnu_Fact_GestMat_ComEnCours_Porcins_IPG = value;
             if (_Mnu_Fact_GestMat_ComEnCours_Porcins_IPG != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_Porcins_IPG).Click += Mnu_Fact_GestMat_ComEnCours_Porcins_IPG_Click;
+                _Mnu_Fact_GestMat_ComEnCours_Porcins_IPG.Click += Mnu_Fact_GestMat_ComEnCours_Porcins_IPG_Click;
             }
         }
     }
@@ -1848,12 +1848,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech).Click -= Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech_Click;
+                _Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech.Click -= Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech_Click;
             }
             _Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech = value;
             if (_Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech).Click += Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech_Click;
+                _Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech.Click += Mnu_Fact_GestMat_ComEnCours_Porcins_AppuiTech_Click;
             }
         }
     }
@@ -1870,12 +1870,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_Init_ParamTypeCotis != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_Init_ParamTypeCotis).Click -= Mnu_Fact_Cotisation_Init_ParamTypeCotis_Click;
+                _Mnu_Fact_Cotisation_Init_ParamTypeCotis.Click -= Mnu_Fact_Cotisation_Init_ParamTypeCotis_Click;
             }
             _Mnu_Fact_Cotisation_Init_ParamTypeCotis = value;
             if (_Mnu_Fact_Cotisation_Init_ParamTypeCotis != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_Init_ParamTypeCotis).Click += Mnu_Fact_Cotisation_Init_ParamTypeCotis_Click;
+                _Mnu_Fact_Cotisation_Init_ParamTypeCotis.Click += Mnu_Fact_Cotisation_Init_ParamTypeCotis_Click;
             }
         }
     }
@@ -1914,12 +1914,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace).Click -= Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace_Click;
+                _Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace.Click -= Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace_Click;
             }
             _Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace = value;
             if (_Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace).Click += Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace_Click;
+                _Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace.Click += Mnu_Fact_GestMat_Extractions_CotisationECB_Alsace_Click;
             }
         }
     }
@@ -1936,12 +1936,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_Extractions_CotisationECB_67 != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_Extractions_CotisationECB_67).Click -= Mnu_Fact_GestMat_Extractions_CotisationECB_67_Click;
+                _Mnu_Fact_GestMat_Extractions_CotisationECB_67.Click -= Mnu_Fact_GestMat_Extractions_CotisationECB_67_Click;
             }
             _Mnu_Fact_GestMat_Extractions_CotisationECB_67 = value;
             if (_Mnu_Fact_GestMat_Extractions_CotisationECB_67 != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_Extractions_CotisationECB_67).Click += Mnu_Fact_GestMat_Extractions_CotisationECB_67_Click;
+                _Mnu_Fact_GestMat_Extractions_CotisationECB_67.Click += Mnu_Fact_GestMat_Extractions_CotisationECB_67_Click;
             }
         }
     }
@@ -1958,12 +1958,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_EditListe_ListeCompta != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_ListeCompta).Click -= Mnu_Fact_Cotisation_EditListe_ListeCompta_Click;
+                _Mnu_Fact_Cotisation_EditListe_ListeCompta.Click -= Mnu_Fact_Cotisation_EditListe_ListeCompta_Click;
             }
             _Mnu_Fact_Cotisation_EditListe_ListeCompta = value;
             if (_Mnu_Fact_Cotisation_EditListe_ListeCompta != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_ListeCompta).Click += Mnu_Fact_Cotisation_EditListe_ListeCompta_Click;
+                _Mnu_Fact_Cotisation_EditListe_ListeCompta.Click += Mnu_Fact_Cotisation_EditListe_ListeCompta_Click;
             }
         }
     }
@@ -1980,12 +1980,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_EditListe_Complet != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_Complet).Click -= Mnu_Fact_Cotisation_EditListe_Complet_Click;
+                _Mnu_Fact_Cotisation_EditListe_Complet.Click -= Mnu_Fact_Cotisation_EditListe_Complet_Click;
             }
             _Mnu_Fact_Cotisation_EditListe_Complet = value;
             if (_Mnu_Fact_Cotisation_EditListe_Complet != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_Complet).Click += Mnu_Fact_Cotisation_EditListe_Complet_Click;
+                _Mnu_Fact_Cotisation_EditListe_Complet.Click += Mnu_Fact_Cotisation_EditListe_Complet_Click;
             }
         }
     }
@@ -2002,12 +2002,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_EditListe_Impaye != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_Impaye).Click -= Mnu_Fact_Cotisation_EditListe_Impaye_Click;
+                _Mnu_Fact_Cotisation_EditListe_Impaye.Click -= Mnu_Fact_Cotisation_EditListe_Impaye_Click;
             }
             _Mnu_Fact_Cotisation_EditListe_Impaye = value;
             if (_Mnu_Fact_Cotisation_EditListe_Impaye != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_EditListe_Impaye).Click += Mnu_Fact_Cotisation_EditListe_Impaye_Click;
+                _Mnu_Fact_Cotisation_EditListe_Impaye.Click += Mnu_Fact_Cotisation_EditListe_Impaye_Click;
             }
         }
     }
@@ -2024,12 +2024,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres).Click -= Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres_Click;
+                _Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres.Click -= Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres = value;
             if (_Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres).Click += Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres_Click;
+                _Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres.Click += Mnu_Fact_GestMat_SaisieBC_ControleLait_Autres_Click;
             }
         }
     }
@@ -2046,12 +2046,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_ComptaCARA_MajEtatRestes != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_ComptaCARA_MajEtatRestes).Click -= Mnu_Fact_ComptaCARA_MajEtatRestes_Click;
+                _Mnu_Fact_ComptaCARA_MajEtatRestes.Click -= Mnu_Fact_ComptaCARA_MajEtatRestes_Click;
             }
             _Mnu_Fact_ComptaCARA_MajEtatRestes = value;
             if (_Mnu_Fact_ComptaCARA_MajEtatRestes != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_ComptaCARA_MajEtatRestes).Click += Mnu_Fact_ComptaCARA_MajEtatRestes_Click;
+                _Mnu_Fact_ComptaCARA_MajEtatRestes.Click += Mnu_Fact_ComptaCARA_MajEtatRestes_Click;
             }
         }
     }
@@ -2068,12 +2068,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev).Click -= Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev_Click;
+                _Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev.Click -= Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev = value;
             if (_Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev).Click += Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev_Click;
+                _Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev.Click += Mnu_Fact_GestMat_SaisieBC_OvCap_IntervElev_Click;
             }
         }
     }
@@ -2090,12 +2090,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel).Click -= Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel.Click -= Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel = value;
             if (_Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel).Click += Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel.Click += Mnu_Fact_GestMat_SaisieBC_Bovins_Materiel_Click;
             }
         }
     }
@@ -2112,12 +2112,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev).Click -= Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev.Click -= Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev_Click;
             }
             _Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev = value;
             if (_Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev).Click += Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev_Click;
+                _Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev.Click += Mnu_Fact_GestMat_SaisieBC_Bovins_IntervElev_Click;
             }
         }
     }
@@ -2134,12 +2134,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_AutresServ_SaisieMasse != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_AutresServ_SaisieMasse).Click -= Mnu_Fact_GestMat_AutresServ_SaisieMasse_Click;
+                _Mnu_Fact_GestMat_AutresServ_SaisieMasse.Click -= Mnu_Fact_GestMat_AutresServ_SaisieMasse_Click;
             }
             _Mnu_Fact_GestMat_AutresServ_SaisieMasse = value;
             if (_Mnu_Fact_GestMat_AutresServ_SaisieMasse != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_AutresServ_SaisieMasse).Click += Mnu_Fact_GestMat_AutresServ_SaisieMasse_Click;
+                _Mnu_Fact_GestMat_AutresServ_SaisieMasse.Click += Mnu_Fact_GestMat_AutresServ_SaisieMasse_Click;
             }
         }
     }
@@ -2156,12 +2156,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_AutresServ_CdeEnCours != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_AutresServ_CdeEnCours).Click -= Mnu_Fact_GestMat_AutresServ_CdeEnCours_Click;
+                _Mnu_Fact_GestMat_AutresServ_CdeEnCours.Click -= Mnu_Fact_GestMat_AutresServ_CdeEnCours_Click;
             }
             _Mnu_Fact_GestMat_AutresServ_CdeEnCours = value;
             if (_Mnu_Fact_GestMat_AutresServ_CdeEnCours != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_AutresServ_CdeEnCours).Click += Mnu_Fact_GestMat_AutresServ_CdeEnCours_Click;
+                _Mnu_Fact_GestMat_AutresServ_CdeEnCours.Click += Mnu_Fact_GestMat_AutresServ_CdeEnCours_Click;
             }
         }
     }
@@ -2178,12 +2178,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Help_MachineInfo != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Help_MachineInfo).Click -= Mnu_Help_MachineInfo_Click;
+                _Mnu_Help_MachineInfo.Click -= Mnu_Help_MachineInfo_Click;
             }
             _Mnu_Help_MachineInfo = value;
             if (_Mnu_Help_MachineInfo != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Help_MachineInfo).Click += Mnu_Help_MachineInfo_Click;
+                _Mnu_Help_MachineInfo.Click += Mnu_Help_MachineInfo_Click;
             }
         }
     }
@@ -2200,12 +2200,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_BordereauxATM != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_BordereauxATM).Click -= Mnu_Fact_Cotisation_BordereauxATM_Click;
+                _Mnu_Fact_Cotisation_BordereauxATM.Click -= Mnu_Fact_Cotisation_BordereauxATM_Click;
             }
             _Mnu_Fact_Cotisation_BordereauxATM = value;
             if (_Mnu_Fact_Cotisation_BordereauxATM != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_BordereauxATM).Click += Mnu_Fact_Cotisation_BordereauxATM_Click;
+                _Mnu_Fact_Cotisation_BordereauxATM.Click += Mnu_Fact_Cotisation_BordereauxATM_Click;
             }
         }
     }
@@ -2222,12 +2222,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Para_Prestations != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Prestations).Click -= Mnu_Fact_Para_Prestations_Click;
+                _Mnu_Fact_Para_Prestations.Click -= Mnu_Fact_Para_Prestations_Click;
             }
             _Mnu_Fact_Para_Prestations = value;
             if (_Mnu_Fact_Para_Prestations != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Prestations).Click += Mnu_Fact_Para_Prestations_Click;
+                _Mnu_Fact_Para_Prestations.Click += Mnu_Fact_Para_Prestations_Click;
             }
         }
     }
@@ -2244,12 +2244,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Para_Comptabilites != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Comptabilites).Click -= Mnu_Fact_Para_Comptabilites_Click;
+                _Mnu_Fact_Para_Comptabilites.Click -= Mnu_Fact_Para_Comptabilites_Click;
             }
             _Mnu_Fact_Para_Comptabilites = value;
             if (_Mnu_Fact_Para_Comptabilites != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Comptabilites).Click += Mnu_Fact_Para_Comptabilites_Click;
+                _Mnu_Fact_Para_Comptabilites.Click += Mnu_Fact_Para_Comptabilites_Click;
             }
         }
     }
@@ -2266,12 +2266,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Para_Organismes != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Organismes).Click -= Mnu_Fact_Para_Organismes_Click;
+                _Mnu_Fact_Para_Organismes.Click -= Mnu_Fact_Para_Organismes_Click;
             }
             _Mnu_Fact_Para_Organismes = value;
             if (_Mnu_Fact_Para_Organismes != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Organismes).Click += Mnu_Fact_Para_Organismes_Click;
+                _Mnu_Fact_Para_Organismes.Click += Mnu_Fact_Para_Organismes_Click;
             }
         }
     }
@@ -2288,12 +2288,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Para_Imputations != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Imputations).Click -= Mnu_Fact_Para_Imputations_Click;
+                _Mnu_Fact_Para_Imputations.Click -= Mnu_Fact_Para_Imputations_Click;
             }
             _Mnu_Fact_Para_Imputations = value;
             if (_Mnu_Fact_Para_Imputations != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Para_Imputations).Click += Mnu_Fact_Para_Imputations_Click;
+                _Mnu_Fact_Para_Imputations.Click += Mnu_Fact_Para_Imputations_Click;
             }
         }
     }
@@ -2310,12 +2310,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_Cotisation_BordereauxTransDetteATM != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_BordereauxTransDetteATM).Click -= Mnu_Fact_Cotisation_BordereauxTransDetteATM_Click;
+                _Mnu_Fact_Cotisation_BordereauxTransDetteATM.Click -= Mnu_Fact_Cotisation_BordereauxTransDetteATM_Click;
             }
             _Mnu_Fact_Cotisation_BordereauxTransDetteATM = value;
             if (_Mnu_Fact_Cotisation_BordereauxTransDetteATM != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_Cotisation_BordereauxTransDetteATM).Click += Mnu_Fact_Cotisation_BordereauxTransDetteATM_Click;
+                _Mnu_Fact_Cotisation_BordereauxTransDetteATM.Click += Mnu_Fact_Cotisation_BordereauxTransDetteATM_Click;
             }
         }
     }
@@ -2332,12 +2332,12 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             if (_Mnu_Fact_GestMat_ComEnCours_CPV != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_CPV).Click -= Mnu_Fact_GestMat_ComEnCours_CPV_Click;
+                _Mnu_Fact_GestMat_ComEnCours_CPV.Click -= Mnu_Fact_GestMat_ComEnCours_CPV_Click;
             }
             _Mnu_Fact_GestMat_ComEnCours_CPV = value;
             if (_Mnu_Fact_GestMat_ComEnCours_CPV != null)
             {
-                ((global::System.Windows.Forms.ToolStripItem)_Mnu_Fact_GestMat_ComEnCours_CPV).Click += Mnu_Fact_GestMat_ComEnCours_CPV_Click;
+                _Mnu_Fact_GestMat_ComEnCours_CPV.Click += Mnu_Fact_GestMat_ComEnCours_CPV_Click;
             }
         }
     }
