@@ -1,59 +1,10 @@
-using GallaTor.Config;
 using Lordaren.Core.Entities;
 using Lordaren.Elevage.Objets.Arsoe;
 using Lordaren.InterServices.Objets;
 using Lordaren.Octagri.Objets;
 using System;
-using System.IO.Abstractions;
 
 namespace Lordaren.Progs.GestIpg.Common;
-
-/// <summary>
-/// Static access to per-user settings in an INI file; Initialize must run before any property is
-/// used.
-/// </summary>
-public sealed class LocalUserSettings
-{
-    private LocalUserSettings() { }
-
-    private const string MODEL_INI_FILENAME = "GestIpg.model.ini";
-
-    private static IniFile _iniFile;
-
-    public static void Initialize(string iniFileName)
-    {
-        var fs = new FileSystem();
-
-        // Marks the file as new when missing so the INI reader can create it.
-        var fileNewCreated = !fs.File.Exists(iniFileName);
-
-        _iniFile = new IniFile(iniFileName, fileNewCreated);
-
-        // Merges entries from the model file next to it into the user file.
-        _iniFile.MergeFile(MODEL_INI_FILENAME);
-    }
-
-    /// <summary>
-    /// Obtient ou définit si le programme est en mode pré-production.
-    /// </summary>
-    /// <returns>True si le programme est en mode pré-prod.</returns>
-    public static bool PreProduction
-    {
-        // Missing or unset key reads as false.
-        get => _iniFile.GetBoolean("Application", "PreProd", false);
-        set => _iniFile.SetBoolean("Application", "PreProd", value);
-    }
-
-    /// <summary>
-    /// Obtient ou définit si le programme doit mettre à jour automatiquement.
-    /// </summary>
-    /// <returns>True si la mise à jour automatique est désactivée.</returns>
-    public static bool DisableAutoUpdate
-    {
-        get => _iniFile.GetBoolean("Application", "DisableAutoUpdate", false);
-        set => _iniFile.SetBoolean("Application", "DisableAutoUpdate", value);
-    }
-}
 
 /// <summary>
 /// Loads a farm or company record according to the identifier's type.
@@ -80,7 +31,7 @@ public sealed class TiersLoader : ITiersLoader
     {
         ArgumentNullException.ThrowIfNull(numeroTiers);
         // Search by date is accepted for Cheptel only; the Vosges type is refused here.
-        if (numeroTiers.TypeTiers != Core.Entities.TypeTiersEnum.Cheptel)
+        if (numeroTiers.TypeTiers != TypeTiersEnum.Cheptel)
         {
             throw new ArgumentException("Le chargement d'un tiers avec date de recherche n'est valide que pour un tiers de type <Cheptel>.");
         }
