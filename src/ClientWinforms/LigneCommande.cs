@@ -18,7 +18,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             // Padding with five spaces lets Substring(0, 3) work on short or empty arguments, so
             // "/t" and "/T" both match.
-            if ((((argument + "     ").Substring(0, 3).Trim().ToUpperInvariant() ?? "") == "/T"))
+            if ((argument + "     ").Substring(0, 3).Trim().ToUpperInvariant() == "/T")
             {
                 ReleaseTest = true;
             }
