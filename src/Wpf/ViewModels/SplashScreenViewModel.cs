@@ -89,9 +89,7 @@ public class SplashScreenViewModel : ClosableViewModel, ISplashScreenViewModel, 
     /// </summary>
     public void SetMessage(int waitMilliseconds, string message, params object[] args)
     {
-        string newMessage = string.IsNullOrEmpty(message) ? string.Empty : message.ToFormat(args);
-
-        Message = newMessage;
+        Message = string.IsNullOrEmpty(message) ? string.Empty : message.ToFormat(args);
 
         DoEvents();
 
