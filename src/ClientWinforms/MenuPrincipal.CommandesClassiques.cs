@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 using GallaTor.Extensions;
@@ -229,7 +228,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                         // entry, and only for these users. For anyone else it stays empty.
                         if (CurrentUser.IsVelbeTro)
                         {
-                            ((Dictionary<Annee, Lordaren.Facturation.Objets.Prestation>)index).Add(new Annee(2008), p_Bon);
+                            index.Add(new Annee(2008), p_Bon);
                         }
 
                         // The order year is only preset on or before 30 June 2008. On those dates
@@ -261,7 +260,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                             MajCommandeInitDictionary();
                         if (CurrentUser.IsVelbeTro)
                         {
-                            ((Dictionary<Annee, Lordaren.Facturation.Objets.Prestation>)index).Add(new Annee(2008), p_Bon);
+                            index.Add(new Annee(2008), p_Bon);
                         }
 
                         Annee annee = ((DateTime.Now <= new DateTime(2008, 6, 30))
@@ -290,7 +289,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                             MajCommandeInitDictionary();
                         if (CurrentUser.IsVelbeTro)
                         {
-                            ((Dictionary<Annee, Lordaren.Facturation.Objets.Prestation>)index).Add(new Annee(2008), p_Ovins);
+                            index.Add(new Annee(2008), p_Ovins);
                         }
 
                         Annee annee = ((DateTime.Now <= new DateTime(2008, 6, 30))
