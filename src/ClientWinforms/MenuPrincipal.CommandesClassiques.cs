@@ -378,27 +378,27 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             this.OpenChildWindow<Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Commandes.MajCommande>(
                 window =>
                     {
-                        var p_IntElev_InterType = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CRA, "INTERV_OC");
-                        var p_IntElev_IntervAbat = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CARA, "INTERV_OC");
-                        var p_IntElev_IntervAbatAssur = Lordaren.Facturation.Objets.Prestation.GetPrestation(
+                        var p_IntElevCra = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CRA, "INTERV_OC");
+                        var p_IntElevCara = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CARA, "INTERV_OC");
+                        var p_IntElevCaia = Lordaren.Facturation.Objets.Prestation.GetPrestation(
                             org_CAIA,
                             "INTERV_OC");
                         // This is read from CAIA under a different code from the 2016–2020 entry.
                         // It covers 2021 onward.
-                        var p_IntElev_IntervAbat2 = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CAIA, "INT_OC");
+                        var p_IntElevCaia2021 = Lordaren.Facturation.Objets.Prestation.GetPrestation(org_CAIA, "INT_OC");
                         var index =
                             new Lordaren.Facturation.Winforms.KryptonToolkit.Forms.Commandes.
                                 MajCommandeInitDictionary();
                         if (CurrentUser.IsVelbeTro)
                         {
-                            index.Fill(new Annee(2010), new Annee(2012), p_IntElev_InterType);
+                            index.Fill(new Annee(2010), new Annee(2012), p_IntElevCra);
                         }
-                        index.Fill(new Annee(2013), new Annee(2015), p_IntElev_IntervAbat);
+                        index.Fill(new Annee(2013), new Annee(2015), p_IntElevCara);
                         // The end of this range must stay one year before the open-ended 2021
                         // range below, so that no year is missing or covered twice.
-                        index.Fill(new Annee(2016), new Annee(2020), p_IntElev_IntervAbatAssur);
+                        index.Fill(new Annee(2016), new Annee(2020), p_IntElevCaia);
                         // With no end year given, this range stays open from 2021 onward.
-                        index.Fill(new Annee(2021), p_IntElev_IntervAbat2);
+                        index.Fill(new Annee(2021), p_IntElevCaia2021);
 
                         window.Init(index);
                     });
