@@ -28,11 +28,11 @@ public sealed partial class MenuPrincipal : BaseForm
         // is being opened, after the existence checks have passed.
         this.OpenChildWindow<MajCommande>(window =>
         {
-            Prestation calfAppuiOrumentieCaia2016 = Prestation.GetPrestation(org_CAIA, "CON_VIA_BO");
+            Prestation conseilViandeBovineCaia = Prestation.GetPrestation(org_CAIA, "CON_VIA_BO");
 
             var dic = new MajCommandeInitDictionary();
             // A single organisation with a single range, 2016–2017.
-            dic.Fill(new Annee(2016), new Annee(2017), calfAppuiOrumentieCaia2016);
+            dic.Fill(new Annee(2016), new Annee(2017), conseilViandeBovineCaia);
 
             window.Init(dic);
         });
