@@ -191,7 +191,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             // label is filled. If it is moved later, CurrentUser throws a NullReferenceException.
             this._settings = settings;
 
-            GallaTor.Common.MessageLogger.Logger(GallaTor.Common.LogMode.DebugInfo, $"Initialisation de MenuPrincipal");
+            GallaTor.Common.MessageLogger.Logger(GallaTor.Common.LogMode.DebugInfo, "Initialisation de MenuPrincipal");
 
             // The title combines the semantic version and the architecture, for example "Gest'IPG
             // - v. 3.4.1 (x64)". It is also written to the log so that each session records which
@@ -273,7 +273,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             // The main window is made a top-level window when it is shown.
             SetTopLevel(true);
-            GallaTor.Common.MessageLogger.Logger(GallaTor.Common.LogMode.DebugInfo, $"Affichage de MenuPrincipal");
+            GallaTor.Common.MessageLogger.Logger(GallaTor.Common.LogMode.DebugInfo, "Affichage de MenuPrincipal");
 
             // This warning appears every time the form loads in test mode, even though the status
             // bar already shows it.
