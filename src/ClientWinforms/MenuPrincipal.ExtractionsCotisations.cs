@@ -38,11 +38,11 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
             // The two oldest year ranges are loaded only when the CurrentUser flag is true. Other
             // users see only the ranges from 2013 onwards.
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2008), categorie67);
             }
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 init.Fill(new GallaTor.Objets.References.Annee(2009), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
@@ -90,11 +90,11 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
             // The year split matches the milk control entry: the early ranges are for the flagged
             // user only, and from 2016 onwards belongs to the last service with no upper bound.
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2008), categorie67);
             }
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 init.Fill(new GallaTor.Objets.References.Annee(2009), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
             }
@@ -117,7 +117,7 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
         {
             var categorie67 = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.BasRhinGlobals.ServiceElevage67), "ESTEL");
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 init.Fill(new GallaTor.Objets.References.Annee(2007), new GallaTor.Objets.References.Annee(2009), categorie67);
             }
@@ -150,7 +150,7 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
             var categorieCaia = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.InterDepAlsaceGlobals.ServiceElevageCaia), "BOVIA");
 
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 // The first range starts in 2010 rather than 2009 here and is loaded only for the
                 // flagged user.
@@ -217,7 +217,7 @@ public sealed partial class MenuPrincipal : GallaTor.Winforms.KryptonToolkit.For
             var categorieCaia = Facturation.Objets.CategoriePrestation.GetCategoriePrestation(InterServices.Objets.Organisme.GetOrganisme(Elevage.InterDepAlsaceGlobals.ServiceElevageCaia), "CCOVI");
 
             var init = new Facturation.Winforms.KryptonToolkit.Forms.Commandes.CommandeActivesInitDictionary();
-            if (CurrentUser.IsVelbeTro == true)
+            if (CurrentUser.IsVelbeTro)
             {
                 // A range whose start and end are the same year covers 2012 alone.
                 init.Fill(new GallaTor.Objets.References.Annee(2012), new GallaTor.Objets.References.Annee(2012), categorieAlsace);
