@@ -293,16 +293,16 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                 {
                     this.StatusSetInfo(FormIcons.Disquette, "Création des fichiers d'export MUSE ...");
 
-                    FileInfo vbfDestInfo;
+                    FileInfo exportedFile;
                     // Test mode exports the test segment variant, so a test run does not produce
                     // the regular segment.
                     if (!ApplicationContext.ModeTest)
                     {
-                        vbfDestInfo = em.ExporterInterfaceTiers(this.dial_Folder.SelectedPath, TypeSegmentMuseTiers.AucunTiersMuse);
+                        exportedFile = em.ExporterInterfaceTiers(this.dial_Folder.SelectedPath, TypeSegmentMuseTiers.AucunTiersMuse);
                     }
                     else
                     {
-                        vbfDestInfo = em.ExporterInterfaceTiers(this.dial_Folder.SelectedPath, TypeSegmentMuseTiers.TestAucunTiersMuse);
+                        exportedFile = em.ExporterInterfaceTiers(this.dial_Folder.SelectedPath, TypeSegmentMuseTiers.TestAucunTiersMuse);
                     }
                 }
             }
