@@ -349,9 +349,9 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             IOrderedEnumerable<IdentifiantTiers> sortedTiers = LoadIdentifiantTiersForTest().OrderBy(elt => elt);
 
             this.lboTriTiers.Items.Clear();
-            foreach (var sTie in sortedTiers)
+            foreach (var identifiant in sortedTiers)
             {
-                this.lboTriTiers.Items.Add(sTie.ToString());
+                this.lboTriTiers.Items.Add(identifiant.ToString());
             }
         }
 
@@ -360,9 +360,9 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             IOrderedEnumerable<IdentifiantTiers> sortedTiers = LoadIdentifiantTiersForTest().OrderByDescending(elt => elt);
 
             this.lboTriTiers.Items.Clear();
-            foreach (var sTie in sortedTiers)
+            foreach (var identifiant in sortedTiers)
             {
-                this.lboTriTiers.Items.Add(sTie.ToString());
+                this.lboTriTiers.Items.Add(identifiant.ToString());
             }
         }
 
