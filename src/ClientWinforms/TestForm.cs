@@ -200,7 +200,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
         private void BtnExecuteCommand_Click(object sender, EventArgs e)
         {
-            using ComptaMuseDataWorker dbw = this.GiveDBWorker();
+            using ComptaMuseDataWorker dbw = this.NewMuseDataWorker();
 
             if (dbw == null)
             {
@@ -220,7 +220,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         /// Uses the preconfigured accounting type when that option is checked. Otherwise it builds
         /// a connection from the six manual fields.
         /// </summary>
-        private ComptaMuseDataWorker GiveDBWorker()
+        private ComptaMuseDataWorker NewMuseDataWorker()
         {
             if (RadExistingCnx.Checked)
             {
