@@ -401,14 +401,14 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             Departement selectedDept = this.cmbDepartement.Departement;
 
-            string deptLignum;
+            string codeDept;
             if (selectedDept == Departement.DEPT_BAS_RHIN)
             {
-                deptLignum = "67";
+                codeDept = "67";
             }
             else if (selectedDept == Departement.DEPT_HAUT_RHIN)
             {
-                deptLignum = "68";
+                codeDept = "68";
             }
             else
             {
@@ -422,7 +422,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                 // The primary key is (CpEntite, Entite), so the department's existing pig rows
                 // must be removed first. Without this, running the button again would fail on
                 // duplicate keys.
-                string sqlCommandText_DELETE_P = "DELETE FROM ref.NUM_ENTITE_POSSIBLE WHERE Departement='{0}' AND Espece='P';".ToFormat(deptLignum);
+                string sqlCommandText_DELETE_P = "DELETE FROM ref.NUM_ENTITE_POSSIBLE WHERE Departement='{0}' AND Espece='P';".ToFormat(codeDept);
                 dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_DELETE_P);
 
                 // Builds pig identifiers as department code plus two letters plus one letter or
@@ -453,7 +453,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                             // Entite is the department code followed by the three characters, e.g.
                             // "67" + "A" + "B" + "C" = "67ABC".
                             string sqlCommandText_INSERT_P = "INSERT INTO ref.NUM_ENTITE_POSSIBLE (Departement, CpEntite, Entite, Espece, Lisibilite) VALUES " +
-                                                            "('{0}', 'FR','{0}{1}{2}{3}','P',{4})".ToFormatInvariant(deptLignum, char.ConvertFromUtf32(icod1), char.ConvertFromUtf32(icod2), char.ConvertFromUtf32(icod3), lisibilite);
+                                                            "('{0}', 'FR','{0}{1}{2}{3}','P',{4})".ToFormatInvariant(codeDept, char.ConvertFromUtf32(icod1), char.ConvertFromUtf32(icod2), char.ConvertFromUtf32(icod3), lisibilite);
 
                             dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_INSERT_P);
                             nbCreated += 1;
@@ -468,14 +468,14 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             Departement selectedDept = this.cmbDepartement.Departement;
 
-            string deptLignum;
+            string codeDept;
             if (selectedDept == Departement.DEPT_BAS_RHIN)
             {
-                deptLignum = "67";
+                codeDept = "67";
             }
             else if (selectedDept == Departement.DEPT_HAUT_RHIN)
             {
-                deptLignum = "68";
+                codeDept = "68";
             }
             else
             {
@@ -514,7 +514,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
                 for (int icod3 = 65; icod3 <= 90; icod3++)
                 {
                     string sqlCommandText_INSERT_V = "INSERT INTO ref.NUM_ENTITE_POSSIBLE (Departement, CpEntite, Entite, Espece, Lisibilite) VALUES " +
-                                                    "('{0}', 'FR',@Entite,'V',1)".ToFormatInvariant(deptLignum);
+                                                    "('{0}', 'FR',@Entite,'V',1)".ToFormatInvariant(codeDept);
 
                     dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_INSERT_V, new[] { new SqlParameter("@Entite", seqVol + char.ConvertFromUtf32(icod3)) });
                     nbCreated += 1;
