@@ -70,8 +70,8 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
             ctlAnnee.FillAnnees(2008);
 
-            var ccoll = new StringComboItemCollection() { { "BC", "Bordereau de cotisation" } };
-            cmbTypePiece.Initialize(ccoll);
+            var typesPiece = new StringComboItemCollection() { { "BC", "Bordereau de cotisation" } };
+            cmbTypePiece.Initialize(typesPiece);
 
             // The flag makes the selector handlers clear their target and return. Otherwise they
             // would react to values set while the controls are initialised.
@@ -233,20 +233,20 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         private void BtnSynchroniserTitres_Click(object sender, EventArgs e)
         {
             this.StatusSetInfo(FormIcons.Processing, "Chargement des titres .....");
-            TitreMuseCollection titrCons = TitreMuseCollection.Load(IndicateurSynchroTitreMuse.ConsultationModification);
+            TitreMuseCollection titres = TitreMuseCollection.Load(IndicateurSynchroTitreMuse.ConsultationModification);
             // Both synchronisation indicators are merged into one list, so the progress bar and
             // counts cover both sets.
-            titrCons.AddRange(TitreMuseCollection.Load(IndicateurSynchroTitreMuse.VenteCompensation));
+            titres.AddRange(TitreMuseCollection.Load(IndicateurSynchroTitreMuse.VenteCompensation));
 
             int nbEnrUpd = 0;
             int nbEnr = 0;
-            if (titrCons != null && titrCons.Count > 0)
+            if (titres != null && titres.Count > 0)
             {
-                nbEnr = titrCons.Count;
+                nbEnr = titres.Count;
                 this.StatusSetInfo(FormIcons.Processing, "Recherche et enregistrement des informations MUSE .....");
                 this.ProgressBarInitialize(nbEnr);
                 int nbTrt = 0;
-                foreach (TitreMuse tm in titrCons)
+                foreach (TitreMuse tm in titres)
                 {
                     nbTrt++;
                     tm.LoadFromMuse();
@@ -559,10 +559,10 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         private void ChercheAgentAnnee()
         {
             Annee annee = this.ctlAnnee.Annee.ToOldAnnee();
-            BilanAnnuelActiviteCL baCol = new BilanAnnuelActiviteCL((Secteur)this.cmbSecteur2.SelectedModel, annee, false);
+            BilanAnnuelActiviteCL bilan = new BilanAnnuelActiviteCL((Secteur)this.cmbSecteur2.SelectedModel, annee, false);
 
-            baCol.FillFromDatabase();
-            this.dBindActiviteCL.DataSource = baCol;
+            bilan.FillFromDatabase();
+            this.dBindActiviteCL.DataSource = bilan;
             // The yearly summary is a single object, hence the fixed count of one.
             this.txtNbEnrActiviteCL.Text = "1";
         }
