@@ -654,7 +654,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             // Only the "BC" piece type is handled. Any other selection ends with the
             // unsupported-type message.
-            if ((this.cmbTypePiece.SelectedValue.ToString() ?? "") == "BC")
+            if (this.cmbTypePiece.SelectedValue.ToString() == "BC")
             {
                 Bordereau bord = Bordereau.Load((int)this.txtNumIdPiece.Value);
                 if (bord == null)
