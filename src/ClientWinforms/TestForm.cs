@@ -382,17 +382,13 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
                 // The clustered key on (CpEntite, Entite) means an identifier can exist only once
                 // per country code.
-                string sqlCommandText_01 = "CREATE TABLE [ref].[NUM_ENTITE_POSSIBLE] ([Departement] char(2) COLLATE French_CI_AS NOT NULL, [CpEntite] char(2) COLLATE French_CI_AS NOT NULL, [Entite] varchar(12) COLLATE French_CI_AS NOT NULL, [Espece] char(1) COLLATE French_CI_AS NOT NULL, [Lisibilite] bit NOT NULL CONSTRAINT [NUM_ENTITE_POSSIBLE_pk] PRIMARY KEY CLUSTERED ([CpEntite], [Entite])) ON [EDE]";
-                dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_01);
+                dbWorker.ExecuteNonQuery(CommandType.Text, "CREATE TABLE [ref].[NUM_ENTITE_POSSIBLE] ([Departement] char(2) COLLATE French_CI_AS NOT NULL, [CpEntite] char(2) COLLATE French_CI_AS NOT NULL, [Entite] varchar(12) COLLATE French_CI_AS NOT NULL, [Espece] char(1) COLLATE French_CI_AS NOT NULL, [Lisibilite] bit NOT NULL CONSTRAINT [NUM_ENTITE_POSSIBLE_pk] PRIMARY KEY CLUSTERED ([CpEntite], [Entite])) ON [EDE]");
 
-                string sqlCommandText_02 = "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx] ON [ref].[NUM_ENTITE_POSSIBLE] ([Departement]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]";
-                dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_02);
+                dbWorker.ExecuteNonQuery(CommandType.Text, "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx] ON [ref].[NUM_ENTITE_POSSIBLE] ([Departement]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]");
 
-                string sqlCommandText_03 = "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx2] ON [ref].[NUM_ENTITE_POSSIBLE] ([Espece]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]";
-                dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_03);
+                dbWorker.ExecuteNonQuery(CommandType.Text, "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx2] ON [ref].[NUM_ENTITE_POSSIBLE] ([Espece]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]");
 
-                string sqlCommandText_04 = "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx3] ON [ref].[NUM_ENTITE_POSSIBLE] ([Lisibilite]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]";
-                dbWorker.ExecuteNonQuery(CommandType.Text, sqlCommandText_04);
+                dbWorker.ExecuteNonQuery(CommandType.Text, "CREATE NONCLUSTERED INDEX [NUM_ENTITE_POSSIBLE_idx3] ON [ref].[NUM_ENTITE_POSSIBLE] ([Lisibilite]) WITH (PAD_INDEX = OFF, DROP_EXISTING = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [INDEX]");
             }
             UserMessage.MessageInformation("Opération terminée", "La table 'ref.NUM_ENTITE_POSSIBLE' a été recréée.");
         }
