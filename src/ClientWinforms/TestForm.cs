@@ -93,7 +93,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
 
         private void BtnCompare_Click(object sender, EventArgs e)
         {
-            this.txtResult.Text = (this.ctlBov1.Bovin.Equals(this.ctlBov2.Bovin) ? "EGAL" : "DIFFERENT");
+            this.txtResult.Text = this.ctlBov1.Bovin.Equals(this.ctlBov2.Bovin) ? "EGAL" : "DIFFERENT";
         }
 
         private void BtnVoirPeriode_Click(object sender, EventArgs e)
@@ -273,7 +273,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
             this.CursorSetHourglass();
 
             // Trouver répertoire de départ
-            IDirectoryInfo defaultRepDir = new System.IO.Abstractions.FileSystem().DirectoryInfo.New(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            IDirectoryInfo defaultRepDir = new FileSystem().DirectoryInfo.New(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             // When the desktop folder does not exist, the dialog opens without a preset path.
             if (!defaultRepDir.Exists)
             {
@@ -567,7 +567,7 @@ namespace Lordaren.Progs.GestIpg.ClientWinforms
         {
             // Zero is the control's empty value, so it means no cotisation is requested and
             // nothing is loaded.
-            int idCotis = (int)(this.lblNumIdCotisation.Value);
+            int idCotis = (int)this.lblNumIdCotisation.Value;
             if (idCotis == 0)
             {
                 return null;
