@@ -131,7 +131,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "IPGBO");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "IPGBO");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "IPGBO");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "IPGBO");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "IPGBO");
@@ -142,7 +142,7 @@ public sealed partial class MenuPrincipal : BaseForm
             // organisations whatever the user, so a missing category blocks everyone.
             if (CurrentUser.IsVelbeTro)
             {
-                dic.Fill(new Annee(2004), new Annee(2008), cpCra67);
+                dic.Fill(new Annee(2004), new Annee(2008), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
@@ -182,7 +182,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "OVCAP");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "OVCAP");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "IPGOC");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "IPGOC");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "IPGOC");
@@ -192,7 +192,7 @@ public sealed partial class MenuPrincipal : BaseForm
             {
                 // Covers the single year 2008, because start and end are equal. It is followed
                 // directly by 2009–2012 for the next organisation.
-                dic.Fill(new Annee(2008), new Annee(2008), cpCra67);
+                dic.Fill(new Annee(2008), new Annee(2008), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
@@ -228,7 +228,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "PORCS");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "PORCS");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "IPGPO");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "IPGPO");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "IPGPO");
@@ -238,7 +238,7 @@ public sealed partial class MenuPrincipal : BaseForm
             // CurrentUser.IsVelbeTro is true.
             if (CurrentUser.IsVelbeTro)
             {
-                dic.Fill(new Annee(2006), new Annee(2008), cpCra67);
+                dic.Fill(new Annee(2006), new Annee(2008), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
@@ -274,7 +274,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "PORCS");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "PORCS");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "APTECH");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "APTECH");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "APTECH");
@@ -284,7 +284,7 @@ public sealed partial class MenuPrincipal : BaseForm
             // is true.
             if (CurrentUser.IsVelbeTro)
             {
-                dic.Fill(new Annee(2009), new Annee(2011), cpCra67);
+                dic.Fill(new Annee(2009), new Annee(2011), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
@@ -320,7 +320,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "ANFOU");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "ANFOU");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "ANFOU");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "ANFOU");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "ANFOU");
@@ -331,7 +331,7 @@ public sealed partial class MenuPrincipal : BaseForm
             // overlap nor leave a gap.
             if (CurrentUser.IsVelbeTro)
             {
-                dic.Fill(new Annee(2007), new Annee(2011), cpCra67);
+                dic.Fill(new Annee(2007), new Annee(2011), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
@@ -365,7 +365,7 @@ public sealed partial class MenuPrincipal : BaseForm
 
         this.OpenChildWindow<CommandesActives>(window =>
         {
-            CategoriePrestation cpCra67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "CMAT");
+            CategoriePrestation cpCa67 = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(BasRhinGlobals.ServiceElevage67), "CMAT");
             CategoriePrestation cpCra = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(AlsaceGlobals.ServiceElevageAlsace), "CMAT");
             CategoriePrestation cpCara = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(RegionAlsaceGlobals.ServiceElevageCara), "CMAT");
             CategoriePrestation cpCaia = CategoriePrestation.GetCategoriePrestation(Lordaren.InterServices.Objets.Organisme.GetOrganisme(InterDepAlsaceGlobals.ServiceElevageCaia), "CMAT");
@@ -375,7 +375,7 @@ public sealed partial class MenuPrincipal : BaseForm
             // 2016–2018.
             if (CurrentUser.IsVelbeTro)
             {
-                dic.Fill(new Annee(2007), new Annee(2009), cpCra67);
+                dic.Fill(new Annee(2007), new Annee(2009), cpCa67);
             }
             if (CurrentUser.IsVelbeTro)
             {
